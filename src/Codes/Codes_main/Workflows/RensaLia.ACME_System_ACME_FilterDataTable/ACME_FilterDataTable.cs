@@ -1,0 +1,6 @@
+namespace RensaLia.ACME_System {
+	using System.Activities;
+
+	public class ACME_FilterDataTable : Activity {
+	}
+}

@@ -1,0 +1,6 @@
+namespace RensaLia.Email {
+	using System.Activities;
+
+	public class ReceiveMail : Activity {
+	}
+}

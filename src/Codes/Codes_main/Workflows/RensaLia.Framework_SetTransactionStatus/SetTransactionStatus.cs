@@ -1,0 +1,6 @@
+namespace RensaLia.Framework {
+	using System.Activities;
+
+	public class SetTransactionStatus : Activity {
+	}
+}

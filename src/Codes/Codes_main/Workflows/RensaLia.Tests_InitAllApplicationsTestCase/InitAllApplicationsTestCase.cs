@@ -1,0 +1,6 @@
+namespace RensaLia.Tests {
+	using System.Activities;
+
+	public class InitAllApplicationsTestCase : Activity {
+	}
+}

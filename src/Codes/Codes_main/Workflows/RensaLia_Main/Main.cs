@@ -1,0 +1,6 @@
+namespace RensaLia {
+	using System.Activities;
+
+	public class Main : Activity {
+	}
+}
