@@ -1,5 +1,4 @@
-namespace MapperTests {
-	using UiPath;
+namespace UiPath.Tests {
 	using Xunit;
 
 	public class MapperTests {
